@@ -1,0 +1,67 @@
+using System;
+using System.IO;
+using System.Reflection;
+using System.Windows.Forms;
+using UDescanso;
+using Xunit;
+
+[assembly: CollectionBehavior(DisableTestParallelization = true)]
+
+namespace UDescanso.Tests
+{
+	/// <summary>
+	/// Abre MainForm como lo hace Program, sobre un datos.dat escrito por la prueba, y la maneja como un usuario.
+	/// </summary>
+	public sealed class Ventana : IDisposable
+	{
+		public static readonly string Archivo = Path.Combine(Application.StartupPath, "datos", "datos.dat");
+		public const string Datos = "trabajo=2\r\ndescanso=3\r\nidioma=es\r\nfondo=color\r\nruta=\r\nimagen=\r\ncolor=-16776961\r\n";
+		public readonly MainForm Form;
+
+		public Ventana(string datos = Datos)
+		{
+			Directory.CreateDirectory(Path.GetDirectoryName(Archivo));
+			File.WriteAllText(Archivo, datos);
+			Form = new MainForm();
+			Form.Show();
+		}
+
+		public T Control<T>(string nombre) where T : Control
+		{
+			return (T)Form.Controls.Find(nombre, true)[0];
+		}
+
+		public ToolStripItem Boton(string nombre)
+		{
+			return Control<ToolStrip>("btl").Items[nombre];
+		}
+
+		public ToolStripItem Menu(string nombre)
+		{
+			return Campo<NotifyIcon>("nic").ContextMenuStrip.Items[nombre];
+		}
+
+		public T Campo<T>(string nombre)
+		{
+			return (T)typeof(MainForm).GetField(nombre, BindingFlags.NonPublic | BindingFlags.Instance).GetValue(Form);
+		}
+
+		public void Tick(int veces = 1)
+		{
+			for (int i = 0; i < veces; i++)
+			{
+				typeof(MainForm).GetMethod("TmrTick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Form, new object[] { null, EventArgs.Empty });
+			}
+		}
+
+		public string Tiempo
+		{
+			get { return Control<Label>("lblTiempo").Text; }
+		}
+
+		public void Dispose()
+		{
+			Form.Dispose();
+		}
+	}
+}
