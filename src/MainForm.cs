@@ -387,6 +387,7 @@ namespace UDescanso
 			//visibilidad de paneles de ajustes por defecto.
 			fmeAjustes.Visible = false;
 			fmeAcercaDe.Visible = false;
+			fmeIdioma.Visible = false;
 			fmeFondo.Visible = false;
 			
 			//ajustes de visibilidad.

@@ -1,5 +1,6 @@
 using System;
 using System.IO;
+using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
 using UDescanso;
@@ -18,10 +19,14 @@ namespace UDescanso.Tests
 		public const string Datos = "trabajo=2\r\ndescanso=3\r\nidioma=es\r\nfondo=color\r\nruta=\r\nimagen=\r\ncolor=-16776961\r\n";
 		public readonly MainForm Form;
 
+		/// <param name="datos">Contenido de datos.dat; null abre el programa con el archivo que ya hay.</param>
 		public Ventana(string datos = Datos)
 		{
-			Directory.CreateDirectory(Path.GetDirectoryName(Archivo));
-			File.WriteAllText(Archivo, datos);
+			if (datos != null)
+			{
+				Directory.CreateDirectory(Path.GetDirectoryName(Archivo));
+				File.WriteAllText(Archivo, datos);
+			}
 			Form = new MainForm();
 			Form.Show();
 		}
@@ -52,6 +57,35 @@ namespace UDescanso.Tests
 			{
 				typeof(MainForm).GetMethod("TmrTick", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Form, new object[] { null, EventArgs.Empty });
 			}
+		}
+
+		/// <summary>
+		/// Pulsa el botón, y en el diálogo que abre hace lo que pide elegir y pulsa su botón de aceptar.
+		/// </summary>
+		public void Aceptar(string boton, Action elegir)
+		{
+			var reloj = new Timer { Interval = 200 };
+			reloj.Tick += (s, e) =>
+			{
+				Form dialogo = Application.OpenForms.Cast<Form>().FirstOrDefault(f => f != Form);
+				if (dialogo != null)
+				{
+					reloj.Stop();
+					elegir();
+					(dialogo.AcceptButton as Button ?? dialogo.Controls.OfType<Button>().First(b => b.Text == "OK")).PerformClick();
+				}
+			};
+			reloj.Start();
+			Control<Button>(boton).PerformClick();
+			reloj.Dispose();
+		}
+
+		/// <summary>
+		/// Lanza un evento del icono de la bandeja, que no tiene otra forma pública de lanzarse.
+		/// </summary>
+		public void Icono(string evento)
+		{
+			typeof(NotifyIcon).GetMethod("On" + evento, BindingFlags.NonPublic | BindingFlags.Instance).Invoke(Campo<NotifyIcon>("nic"), new object[] { new MouseEventArgs(MouseButtons.Left, 2, 0, 0, 0) });
 		}
 
 		public string Tiempo
