@@ -635,9 +635,9 @@ namespace UDescanso
 			{
 				optImagen.Checked = true;
 				pic.Image = cargarImagen(ofd.FileName);
-				// ruta keeps the trailing backslash so that ruta + imagen rebuilds the path.
-				// "C:\fotos\a.png" gives ruta "C:\fotos\" and imagen "a.png".
-				ruta = ofd.FileName.Substring(0, ofd.FileName.LastIndexOf("\\") + 1);
+				// ruta keeps the trailing separator so that ruta + imagen rebuilds the path.
+				// "C:\fotos\a.png" gives ruta "C:\fotos\" and imagen "a.png"; "/fotos/a.png" gives "/fotos/".
+				ruta = ofd.FileName.Substring(0, ofd.FileName.LastIndexOf(Path.DirectorySeparatorChar) + 1);
 				imagen = ofd.FileName.Substring(ruta.Length, ofd.FileName.Length - ruta.Length);
 			}
 			// This runs even when the dialog is cancelled. It saves whichever option is checked,

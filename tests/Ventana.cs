@@ -60,9 +60,9 @@ namespace UDescanso.Tests
 		}
 
 		/// <summary>
-		/// Pulsa el botón, y en el diálogo que abre hace lo que pide elegir y pulsa su botón de aceptar.
+		/// Pulsa el botón, y en el diálogo que abre hace lo que pide elegir, si lo hay, y pulsa su botón de aceptar.
 		/// </summary>
-		public void Aceptar(string boton, Action elegir)
+		public void Aceptar(string boton, Action elegir = null)
 		{
 			var reloj = new Timer { Interval = 200 };
 			reloj.Tick += (s, e) =>
@@ -71,7 +71,7 @@ namespace UDescanso.Tests
 				if (dialogo != null)
 				{
 					reloj.Stop();
-					elegir();
+					elegir?.Invoke();
 					(dialogo.AcceptButton as Button ?? dialogo.Controls.OfType<Button>().First(b => b.Text == "OK")).PerformClick();
 				}
 			};
