@@ -33,8 +33,8 @@ namespace UDescanso.Tests
 				Assert.True(v.Control<ToolStrip>("btl").Visible);
 				Assert.True(v.Control<Panel>("pnlInfo").Visible);
 				Assert.False(v.Control<Panel>("pnlDescanso").Visible);
-				v.Tick();
-				Assert.Equal("Descanso en 00:02:00", v.Tiempo);
+				v.Tick(2);
+				Assert.Equal("Descanso en 00:01:59", v.Tiempo);
 			}
 		}
 
