@@ -3,7 +3,6 @@ using System.IO;
 using System.Linq;
 using System.Reflection;
 using System.Windows.Forms;
-using UDescanso;
 using Xunit;
 
 [assembly: CollectionBehavior(DisableTestParallelization = true)]
