@@ -488,27 +488,27 @@ namespace UDescanso
 		
 		void DudTrabajoTextChanged(object sender, EventArgs e)
 		{
-			/*evento para que no permita ingresar tiempos de trabajo vacios, ya que
-			no se puede dividir por cero*/
+			/*evento para que no permita ingresar tiempos de trabajo vacios ni fuera de la
+			lista (1 a 2000), ya que no se puede dividir por cero*/
 			int valor;
 			bool numero = int.TryParse(dudTrabajo.Text, out valor);
 			
-			if (!numero)
+			if (!numero || valor < 1 || valor > 2000)
 			{
-				// Setting Text raises TextChanged again, but the new text parses, so it does not
-				// loop. Example: tiempo = 299 restores 299 / 60 + 1 = 5. During a break tiempo is
-				// -1, which gives 1.
-				dudTrabajo.Text = ((tiempo / 60) + 1).ToString();
+				// Setting Text raises TextChanged again, but the new text is a time in the list, so
+				// it does not loop. Example: tiempo = 299 restores 299 / 60 + 1 = 5. During a break
+				// tiempo is -1, which gives 1; a stopped count of 2000 minutes gives 2000.
+				dudTrabajo.Text = Math.Min((tiempo / 60) + 1, 2000).ToString();
 			}
 		}
 		
 		void DudDescansoTextChanged(object sender, EventArgs e)
 		{
-			//evento para que no su campo de texto se quede en blanco
+			//evento para que no su campo de texto se quede en blanco ni fuera de la lista (1 a 2000)
 			int valor;
 			bool numero = int.TryParse(dudDescanso.Text, out valor);
 			
-			if (!numero)
+			if (!numero || valor < 1 || valor > 2000)
 			{
 				dudDescanso.Text = descanso.ToString();
 			}

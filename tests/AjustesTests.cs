@@ -30,7 +30,7 @@ namespace UDescanso.Tests
 		}
 
 		[Fact]
-		public void UnTiempoVacioONoNumericoVuelveAlQueCorre()
+		public void UnTiempoVacioNoNumericoOFueraDeLaListaVuelveAlQueCorre()
 		{
 			using (var v = new Ventana())
 			{
@@ -40,6 +40,19 @@ namespace UDescanso.Tests
 				descanso.Text = "x";
 				Assert.Equal("2", trabajo.Text);
 				Assert.Equal("3", descanso.Text);
+				// Saved out of the list, the next start could not select the time.
+				v.Boton("cmdTTiempo").PerformClick();
+				trabajo.Text = "0";
+				descanso.Text = "2001";
+				v.Control<Button>("cmdGuardar").PerformClick();
+			}
+			Assert.Equal(Ventana.Datos, File.ReadAllText(Ventana.Archivo));
+			using (var v = new Ventana(Ventana.Datos.Replace("trabajo=2", "trabajo=2000")))
+			{
+				v.Boton("cmdTStop").PerformClick();
+				var trabajo = v.Control<DomainUpDown>("dudTrabajo");
+				trabajo.Text = "0";
+				Assert.Equal("2000", trabajo.Text);
 			}
 		}
 
