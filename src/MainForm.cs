@@ -406,6 +406,11 @@ namespace UDescanso
 		
 		void CmdTStopClick(object sender, EventArgs e)
 		{
+			//si se detiene durante el descanso, se sale de la pantalla completa.
+			if (tiempo < 0)
+			{
+				pantallaNormal();
+			}
 			//leemos los datos del archivo de configuración para resetear el timer.
 			LeerDatos();
 			mostrarTiempo(tiempo, lblTiempo);

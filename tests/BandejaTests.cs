@@ -38,6 +38,14 @@ namespace UDescanso.Tests
 				v.Tick();
 				Assert.False(v.Form.Visible);
 
+				v.Menu("mnuDescansar").PerformClick();
+				v.Tick();
+				v.Menu("mnuDetener").PerformClick();
+				Assert.False(v.Form.Visible);
+				Assert.False(v.Form.TopMost);
+				Assert.Equal(FormBorderStyle.FixedSingle, v.Form.FormBorderStyle);
+				v.Menu("mnuContinuar").PerformClick();
+
 				v.Icono("MouseDoubleClick");
 				Assert.True(v.Form.Visible);
 				Assert.False(nic.Visible);
