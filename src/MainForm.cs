@@ -137,9 +137,10 @@ namespace UDescanso
 		{
 			//Al intentar cerrar el formulario se oculta minimizado, ya que el programa debe seguir corriendo oculto en memoria.
 			//El programa se cerrará cuando presione en el menú o la barra de herramientas salir.
-			if (!cerrar)
+			if (!cerrar && e.CloseReason == CloseReason.UserClosing)
 			{
-				// Closing is cancelled unless cerrar was set, so the window only goes to the tray.
+				// Only the user's own close is cancelled, unless cerrar was set, so the window goes to
+				// the tray; a logoff or shutdown closes the program.
 				// The resize handler is called directly to show the tray icon and hide the form.
 				e.Cancel = true;
 				WindowState = FormWindowState.Minimized;

@@ -1,3 +1,4 @@
+using System.Reflection;
 using System.Windows.Forms;
 using Xunit;
 
@@ -73,6 +74,17 @@ namespace UDescanso.Tests
 			Assert.True(v.Form.IsDisposed);
 			// Application.Exit leaves a quit message that would end the next dialog of another test.
 			Application.DoEvents();
+		}
+
+		[Fact]
+		public void UnApagadoDelSistemaNoSeDetieneEnLaBandeja()
+		{
+			using (var v = new Ventana())
+			{
+				var apagado = new FormClosingEventArgs(CloseReason.WindowsShutDown, false);
+				typeof(MainForm).GetMethod("MainFormFormClosing", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(v.Form, new object[] { v.Form, apagado });
+				Assert.False(apagado.Cancel);
+			}
 		}
 	}
 }
