@@ -640,6 +640,11 @@ namespace UDescanso
 			if (ofd.ShowDialog() == DialogResult.OK)
 			{
 				optImagen.Checked = true;
+				//se libera la imagen anterior, que mantiene su archivo abierto.
+				if (pic.Image != null)
+				{
+					pic.Image.Dispose();
+				}
 				pic.Image = cargarImagen(ofd.FileName);
 				// ruta keeps the trailing separator so that ruta + imagen rebuilds the path.
 				// "C:\fotos\a.png" gives ruta "C:\fotos\" and imagen "a.png"; "/fotos/a.png" gives "/fotos/".
@@ -683,6 +688,11 @@ namespace UDescanso
 			}
 			else //modo normal
 			{
+				//se libera la imagen del descanso, que mantiene su archivo abierto.
+				if (this.BackgroundImage != null)
+				{
+					this.BackgroundImage.Dispose();
+				}
 				this.BackgroundImage = null;
 				this.BackColor = Color.FromKnownColor(KnownColor.Control);
 			}
