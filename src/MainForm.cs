@@ -300,8 +300,7 @@ namespace UDescanso
 			tiempo--;
 			
 			//se carga que en el label de Acerca De
-			string acercaDe = "";
-			acercaDe = "uDescanso v0.1\r\n";
+			string acercaDe = "uDescanso v0.1\r\n";
 			acercaDe += "Luis Herrera\r\n";
 			acercaDe += "GNU GPL v3";
 			lblAcercaDe.Text = acercaDe;
@@ -853,11 +852,11 @@ namespace UDescanso
 				if (linea.Contains("trabajo=") && arg == 1) //Ajustes de tiempo.
 				{
 					// The minutes are written as typed, and LeerDatos multiplies them by 60.
-					sb.Append("trabajo=" + dudTrabajo.Text.ToString() + "\r\n");
+					sb.Append("trabajo=" + dudTrabajo.Text + "\r\n");
 				}
 				else if (linea.Contains("descanso=") && arg == 1) //Ajustes de tiempo.
 				{
-					sb.Append("descanso=" + dudDescanso.Text.ToString() + "\r\n");
+					sb.Append("descanso=" + dudDescanso.Text + "\r\n");
 				}
 				else if (linea.Contains("idioma=") && arg == 2) //Idioma
 				{
@@ -865,7 +864,7 @@ namespace UDescanso
 				}
 				else if (linea.Contains("fondo=") && arg == 3) //Fondo
 				{
-					string fondo = optImagen.Checked == true ? "imagen" : "color";
+					string fondo = optImagen.Checked ? "imagen" : "color";
 					sb.Append("fondo=" + fondo + "\r\n");
 				}
 				else if (linea.Contains("color=") && arg == 3) //Fondo
